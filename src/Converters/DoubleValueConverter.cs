@@ -55,7 +55,7 @@ namespace TerraPL.Converters
 			// invariant culture, "1.5" reads as one and a half on every machine.
 			if (
 				!double.TryParse(
-					value.ToString(),
+					System.Convert.ToString(value, CultureInfo.InvariantCulture),
 					NumberStyles.Any,
 					CultureInfo.InvariantCulture,
 					out doubleValue
@@ -72,7 +72,7 @@ namespace TerraPL.Converters
 			double doubleParameter;
 			if (
 				!double.TryParse(
-					parameter.ToString(),
+					System.Convert.ToString(parameter, CultureInfo.InvariantCulture),
 					NumberStyles.Any,
 					CultureInfo.InvariantCulture,
 					out doubleParameter
