@@ -45,7 +45,7 @@ namespace TerraPL.Model
 
             // The metric is logged before the dismissal, so it is still recorded if the dismissal
             // call throws.
-            PELVOVANCareToolkit.Metrics.MetricsController.LogItem("SolutionCenter", Knowledge.Id, "Dismiss");
+            MetricsController.LogItem("SolutionCenter", Knowledge.Id, "Dismiss");
 
             KnowledgeDismissalHelper.DismissEntity(Knowledge.Id);
         }
