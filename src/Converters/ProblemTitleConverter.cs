@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Data;
+using PELVOVANCareToolkit.App.AppCore;
+using PELVOVANCareToolkit.Localization;
 using Solution.Types.InferenceEngine.KnowledgeClasses;
 
 namespace TerraPL.Converters
@@ -65,7 +67,7 @@ namespace TerraPL.Converters
 			{
 				// The localization service is looked up only for the unknown problem, so ordinary
 				// titles need no service.
-				PELVOVANCareToolkit.Localization.ILocalizationService locService = PELVOVANCareToolkit.App.AppCore.ApplicationService.GetInstanceOf<PELVOVANCareToolkit.Localization.ILocalizationService>();
+				ILocalizationService locService = ApplicationService.GetInstanceOf<ILocalizationService>();
 				result = (string) locService.GetLocalizedResource("Terra", "17.00_SubTitle_4");
 			}
 
